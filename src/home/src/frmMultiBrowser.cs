@@ -779,6 +779,26 @@ namespace MultiBrowser
             this.PerformLayout();
         }
 
+        private void frmMultiBrowser_Load(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\sites", OpenMode.Input);
+            while (!FileSystem.EOF(1))
+            {
+                List1.Items.Add(FileSystem.LineInput(1));
+            }
+
+            FileSystem.FileClose(1);
+            Text3.Text = Conversions.ToString(List1.Items.Count);
+            FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\lists", OpenMode.Input);
+            while (!FileSystem.EOF(1))
+            {
+                List2.Items.Add(FileSystem.LineInput(1));
+            }
+
+            FileSystem.FileClose(1);
+            Text5.Text = Conversions.ToString(List2.Items.Count);
+        }
+
         private void Command3_Click(System.Object eventSender, System.EventArgs eventArgs)
         {
             ProjectData.EndApp();
