@@ -30,7 +30,9 @@ namespace MultiBrowser.Tests
 
         public void Dispose()
         {
+            // Pumps the window's destruction out to X, so that no window of this process is left for ProgramTests to find.
             form?.Dispose();
+            Application.DoEvents();
         }
 
         private static string[] Saved(string name)
