@@ -80,7 +80,7 @@ namespace MultiBrowser.Tests
         }
 
         [Fact]
-        public void AddLinkQuotesItSavesAndCountsAndSkipsEmptyField()
+        public void AddLinkPrefixesHttpSavesAndCountsAndSkipsEmptyField()
         {
             Start(new[] { "http://a.example" }, new string[0]);
 
@@ -88,12 +88,14 @@ namespace MultiBrowser.Tests
             form.Button3.PerformClick();
             form.Text1.Text = "http://b.example";
             form.Button3.PerformClick();
+            form.Text1.Text = "https://c.example";
+            form.Button3.PerformClick();
             form.Button3.PerformClick();
 
             Assert.Equal("", form.Text1.Text);
-            Assert.Equal(new[] { "\"http://jobs.example\"", "http://a.example", "http://b.example" }, Saved("sites"));
-            Assert.Equal(3, form.List1.Items.Count);
-            Assert.Equal("3", form.Text3.Text);
+            Assert.Equal(new[] { "http://a.example", "http://b.example", "http://jobs.example", "https://c.example" }, Saved("sites"));
+            Assert.Equal(4, form.List1.Items.Count);
+            Assert.Equal("4", form.Text3.Text);
         }
 
         [Fact]
@@ -137,13 +139,15 @@ namespace MultiBrowser.Tests
 
             form.Text4.Text = "jobs.example";
             form.Button4.PerformClick();
-            Assert.Equal(new[] { "http://jobs.example", "http://list.example" }, Saved("lists"));
-            Assert.Equal("2", form.Text5.Text);
+            form.Text4.Text = "https://board.example";
+            form.Button4.PerformClick();
+            Assert.Equal(new[] { "http://jobs.example", "http://list.example", "https://board.example" }, Saved("lists"));
+            Assert.Equal("3", form.Text5.Text);
 
             DoubleClick(form.List2, 1);
             Assert.Equal("http://list.example", form.Text4.Text);
-            Assert.Equal(new[] { "http://jobs.example" }, Saved("lists"));
-            Assert.Equal("1", form.Text5.Text);
+            Assert.Equal(new[] { "http://jobs.example", "https://board.example" }, Saved("lists"));
+            Assert.Equal("2", form.Text5.Text);
             Assert.Equal(new[] { "http://a.example" }, Saved("sites"));
         }
 

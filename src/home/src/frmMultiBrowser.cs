@@ -1020,9 +1020,9 @@ namespace MultiBrowser
         {
             if (Operators.CompareString(Text1.Text, "", false) != 0)
             {
-                if (Strings.InStr(Text1.Text, "http://") < 1)
+                if (Strings.InStr(Text1.Text, "http://") < 1 && Strings.InStr(Text1.Text, "https://") < 1)
                 {
-                    Text1.Text = "\"http://" + Text1.Text + "\"";
+                    Text1.Text = "http://" + Text1.Text;
                 }
 
                 List1.Items.Add(Text1.Text);
@@ -1047,7 +1047,7 @@ namespace MultiBrowser
         {
             if (Operators.CompareString(Text4.Text, "", false) != 0)
             {
-                if (Strings.InStr(Text4.Text, "http://") < 1)
+                if (Strings.InStr(Text4.Text, "http://") < 1 && Strings.InStr(Text4.Text, "https://") < 1)
                 {
                     Text4.Text = "http://" + Text4.Text;
                 }
