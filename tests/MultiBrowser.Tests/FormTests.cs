@@ -152,14 +152,16 @@ namespace MultiBrowser.Tests
         }
 
         [Fact]
-        public void OpenBrowsersWarnsOfEmptyDelayAndNoLeavesAllAsItWas()
+        public void OpenBrowsersStopsAtEmptyDelayAndNoLeavesAllAsItWas()
         {
             Start(new[] { "http://a.example" }, new string[0]);
             form.Text2.Text = "";
+            Assert.Equal(new[] { "No Delay Listed" }, Answering(dialog => dialog.DialogResult = DialogResult.No, () => form.Button2.PerformClick()));
+            form.Text2.Text = "1";
 
             var titles = Answering(dialog => dialog.DialogResult = DialogResult.No, () => form.Button2.PerformClick());
 
-            Assert.Equal(new[] { "No Delay Listed", "Open Browsers?" }, titles);
+            Assert.Equal(new[] { "Open Browsers?" }, titles);
             Assert.True(form.Visible);
             Assert.Equal(-1, form.List1.SelectedIndex);
             Assert.Equal(new[] { "http://a.example" }, Saved("sites"));

@@ -925,6 +925,7 @@ namespace MultiBrowser
             if (Strings.StrComp(Text2.Text, "", 0) == 0)
             {
                 Interaction.MsgBox("Please enter a delay time in seconds", MsgBoxStyle.Exclamation, "No Delay Listed");
+                return;
             }
 
             if (List2.Items.Count > 0)
@@ -973,6 +974,7 @@ namespace MultiBrowser
             if (Strings.StrComp(Text2.Text, "", 0) == 0)
             {
                 Interaction.MsgBox("Please enter a delay time in seconds", MsgBoxStyle.Exclamation, "No Delay Listed");
+                return;
             }
 
             short N;
