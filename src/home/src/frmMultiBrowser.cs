@@ -1012,10 +1012,10 @@ namespace MultiBrowser
                         Delay(ref argseconds);
                     }
                 }
-            }
 
-            Interaction.MsgBox("All browsers have been opened, please wait for them to load ...", MsgBoxStyle.OkOnly, "Browsers Opened");
-            ProjectData.EndApp();
+                Interaction.MsgBox("All browsers have been opened, please wait for them to load ...", MsgBoxStyle.OkOnly, "Browsers Opened");
+                ProjectData.EndApp();
+            }
         }
 
         private void Button3_Click(System.Object sender, System.EventArgs e)
