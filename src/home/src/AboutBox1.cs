@@ -56,25 +56,25 @@ namespace MultiBrowser
             // 
             // LabelProductName
             // 
-            this.LabelProductName.Location = new System.Drawing.Point((int)(12), (int)(12));
+            this.LabelProductName.Location = new System.Drawing.Point(12, 12);
             this.LabelProductName.Name = "LabelProductName";
-            this.LabelProductName.Size = new System.Drawing.Size((int)(260), (int)(17));
-            this.LabelProductName.TabIndex = (int)(0);
+            this.LabelProductName.Size = new System.Drawing.Size(260, 17);
+            this.LabelProductName.TabIndex = 0;
             // 
             // LabelVersion
             // 
-            this.LabelVersion.Location = new System.Drawing.Point((int)(12), (int)(36));
+            this.LabelVersion.Location = new System.Drawing.Point(12, 36);
             this.LabelVersion.Name = "LabelVersion";
-            this.LabelVersion.Size = new System.Drawing.Size((int)(260), (int)(17));
-            this.LabelVersion.TabIndex = (int)(1);
+            this.LabelVersion.Size = new System.Drawing.Size(260, 17);
+            this.LabelVersion.TabIndex = 1;
             // 
             // OKButton
             // 
             this.OKButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.OKButton.Location = new System.Drawing.Point((int)(197), (int)(64));
+            this.OKButton.Location = new System.Drawing.Point(197, 64);
             this.OKButton.Name = "OKButton";
-            this.OKButton.Size = new System.Drawing.Size((int)(75), (int)(23));
-            this.OKButton.TabIndex = (int)(2);
+            this.OKButton.Size = new System.Drawing.Size(75, 23);
+            this.OKButton.TabIndex = 2;
             this.OKButton.Text = "&OK";
             this.OKButton.UseVisualStyleBackColor = true;
             // 
@@ -82,7 +82,7 @@ namespace MultiBrowser
             // 
             this.AcceptButton = this.OKButton;
             this.CancelButton = this.OKButton;
-            this.ClientSize = new System.Drawing.Size((int)(284), (int)(99));
+            this.ClientSize = new System.Drawing.Size(284, 99);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.LabelVersion);
             this.Controls.Add(this.LabelProductName);

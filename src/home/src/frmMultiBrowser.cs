@@ -466,17 +466,17 @@ namespace MultiBrowser
             // 
             // List2
             // 
-            this.List2.BackColor = System.Drawing.Color.FromArgb((int)(64), (int)(64), (int)(64));
+            this.List2.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.List2.Cursor = System.Windows.Forms.Cursors.Default;
             this.List2.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.List2.ForeColor = System.Drawing.Color.White;
-            this.List2.ItemHeight = (int)(14);
-            this.List2.Location = new System.Drawing.Point((int)(12), (int)(255));
+            this.List2.ItemHeight = 14;
+            this.List2.Location = new System.Drawing.Point(12, 255);
             this.List2.Name = "List2";
             this.List2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.List2.Size = new System.Drawing.Size((int)(433), (int)(46));
+            this.List2.Size = new System.Drawing.Size(433, 46);
             this.List2.Sorted = true;
-            this.List2.TabIndex = (int)(12);
+            this.List2.TabIndex = 12;
             this.ToolTip1.SetToolTip(this.List2, "Double-click to delete");
             this.List2.Visible = false;
 
@@ -484,16 +484,16 @@ namespace MultiBrowser
             // Text4
             // 
             this.Text4.AcceptsReturn = true;
-            this.Text4.BackColor = System.Drawing.Color.FromArgb((int)(224), (int)(224), (int)(224));
+            this.Text4.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.Text4.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Text4.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Text4.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Text4.Location = new System.Drawing.Point((int)(12), (int)(231));
+            this.Text4.Location = new System.Drawing.Point(12, 231);
             this.Text4.MaxLength = 0;
             this.Text4.Name = "Text4";
             this.Text4.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Text4.Size = new System.Drawing.Size((int)(409), (int)(20));
-            this.Text4.TabIndex = (int)(11);
+            this.Text4.Size = new System.Drawing.Size(409, 20);
+            this.Text4.TabIndex = 11;
             this.ToolTip1.SetToolTip(this.Text4, "Enter URL here");
             this.Text4.Visible = false;
 
@@ -505,12 +505,12 @@ namespace MultiBrowser
             this.Text2.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Text2.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Text2.ForeColor = System.Drawing.Color.Yellow;
-            this.Text2.Location = new System.Drawing.Point((int)(540), (int)(29));
+            this.Text2.Location = new System.Drawing.Point(540, 29);
             this.Text2.MaxLength = 2;
             this.Text2.Name = "Text2";
             this.Text2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Text2.Size = new System.Drawing.Size((int)(33), (int)(20));
-            this.Text2.TabIndex = (int)(6);
+            this.Text2.Size = new System.Drawing.Size(33, 20);
+            this.Text2.TabIndex = 6;
             this.Text2.Text = "1";
             this.ToolTip1.SetToolTip(this.Text2, "Delay time inbetween each browser");
 
@@ -522,28 +522,28 @@ namespace MultiBrowser
             this.Text1.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Text1.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Text1.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Text1.Location = new System.Drawing.Point((int)(12), (int)(31));
+            this.Text1.Location = new System.Drawing.Point(12, 31);
             this.Text1.MaxLength = 0;
             this.Text1.Name = "Text1";
             this.Text1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Text1.Size = new System.Drawing.Size((int)(409), (int)(20));
-            this.Text1.TabIndex = (int)(0);
+            this.Text1.Size = new System.Drawing.Size(409, 20);
+            this.Text1.TabIndex = 0;
             this.ToolTip1.SetToolTip(this.Text1, "Enter URL here");
 
             // 
             // List1
             // 
-            this.List1.BackColor = System.Drawing.Color.FromArgb((int)(64), (int)(64), (int)(64));
+            this.List1.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.List1.Cursor = System.Windows.Forms.Cursors.Default;
             this.List1.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.List1.ForeColor = System.Drawing.Color.White;
-            this.List1.ItemHeight = (int)(14);
-            this.List1.Location = new System.Drawing.Point((int)(12), (int)(55));
+            this.List1.ItemHeight = 14;
+            this.List1.Location = new System.Drawing.Point(12, 55);
             this.List1.Name = "List1";
             this.List1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.List1.Size = new System.Drawing.Size((int)(433), (int)(242));
+            this.List1.Size = new System.Drawing.Size(433, 242);
             this.List1.Sorted = true;
-            this.List1.TabIndex = (int)(1);
+            this.List1.TabIndex = 1;
             this.ToolTip1.SetToolTip(this.List1, "Double-click to delete");
 
             // 
@@ -556,11 +556,11 @@ namespace MultiBrowser
             this.Frame1.Controls.Add(this.Label2);
             this.Frame1.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Frame1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Frame1.Location = new System.Drawing.Point((int)(460), (int)(179));
+            this.Frame1.Location = new System.Drawing.Point(460, 179);
             this.Frame1.Name = "Frame1";
             this.Frame1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Frame1.Size = new System.Drawing.Size((int)(113), (int)(118));
-            this.Frame1.TabIndex = (int)(5);
+            this.Frame1.Size = new System.Drawing.Size(113, 118);
+            this.Frame1.TabIndex = 5;
             this.Frame1.TabStop = false;
 
             // 
@@ -571,13 +571,13 @@ namespace MultiBrowser
             this.Text5.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Text5.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Text5.ForeColor = System.Drawing.Color.Yellow;
-            this.Text5.Location = new System.Drawing.Point((int)(8), (int)(88));
+            this.Text5.Location = new System.Drawing.Point(8, 88);
             this.Text5.MaxLength = 0;
             this.Text5.Name = "Text5";
             this.Text5.ReadOnly = true;
             this.Text5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Text5.Size = new System.Drawing.Size((int)(97), (int)(20));
-            this.Text5.TabIndex = (int)(13);
+            this.Text5.Size = new System.Drawing.Size(97, 20);
+            this.Text5.TabIndex = 13;
             // 
             // Text3
             // 
@@ -586,13 +586,13 @@ namespace MultiBrowser
             this.Text3.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.Text3.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Text3.ForeColor = System.Drawing.Color.Yellow;
-            this.Text3.Location = new System.Drawing.Point((int)(8), (int)(40));
+            this.Text3.Location = new System.Drawing.Point(8, 40);
             this.Text3.MaxLength = 0;
             this.Text3.Name = "Text3";
             this.Text3.ReadOnly = true;
             this.Text3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Text3.Size = new System.Drawing.Size((int)(97), (int)(20));
-            this.Text3.TabIndex = (int)(9);
+            this.Text3.Size = new System.Drawing.Size(97, 20);
+            this.Text3.TabIndex = 9;
             // 
             // Label3
             // 
@@ -601,11 +601,11 @@ namespace MultiBrowser
             this.Label3.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label3.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Label3.ForeColor = System.Drawing.Color.White;
-            this.Label3.Location = new System.Drawing.Point((int)(8), (int)(64));
+            this.Label3.Location = new System.Drawing.Point(8, 64);
             this.Label3.Name = "Label3";
             this.Label3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Label3.Size = new System.Drawing.Size((int)(97), (int)(17));
-            this.Label3.TabIndex = (int)(14);
+            this.Label3.Size = new System.Drawing.Size(97, 17);
+            this.Label3.TabIndex = 14;
             this.Label3.Text = "Total Lists:";
             // 
             // Label2
@@ -615,11 +615,11 @@ namespace MultiBrowser
             this.Label2.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label2.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Label2.ForeColor = System.Drawing.Color.White;
-            this.Label2.Location = new System.Drawing.Point((int)(8), (int)(16));
+            this.Label2.Location = new System.Drawing.Point(8, 16);
             this.Label2.Name = "Label2";
             this.Label2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Label2.Size = new System.Drawing.Size((int)(97), (int)(17));
-            this.Label2.TabIndex = (int)(8);
+            this.Label2.Size = new System.Drawing.Size(97, 17);
+            this.Label2.TabIndex = 8;
             this.Label2.Text = "Total Links:";
             // 
             // Label1
@@ -628,61 +628,61 @@ namespace MultiBrowser
             this.Label1.Cursor = System.Windows.Forms.Cursors.Default;
             this.Label1.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.Label1.ForeColor = System.Drawing.Color.White;
-            this.Label1.Location = new System.Drawing.Point((int)(460), (int)(30));
+            this.Label1.Location = new System.Drawing.Point(460, 30);
             this.Label1.Name = "Label1";
             this.Label1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.Label1.Size = new System.Drawing.Size((int)(81), (int)(18));
-            this.Label1.TabIndex = (int)(7);
+            this.Label1.Size = new System.Drawing.Size(81, 18);
+            this.Label1.TabIndex = 7;
             this.Label1.Text = "Delay Time :";
             // 
             // MainMenu1
             // 
             this.MainMenu1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuFileMenu, this.mnuHelpMenu });
-            this.MainMenu1.Location = new System.Drawing.Point((int)(0), (int)(0));
+            this.MainMenu1.Location = new System.Drawing.Point(0, 0);
             this.MainMenu1.Name = "MainMenu1";
-            this.MainMenu1.Size = new System.Drawing.Size((int)(581), (int)(24));
-            this.MainMenu1.TabIndex = (int)(13);
+            this.MainMenu1.Size = new System.Drawing.Size(581, 24);
+            this.MainMenu1.TabIndex = 13;
             // 
             // mnuFileMenu
             // 
             this.mnuFileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuSeparator1, this.mnuDisplayList, this.mnuLaunchList, this.mnuSeparator2, this.mnuExit });
             this.mnuFileMenu.Name = "mnuFileMenu";
-            this.mnuFileMenu.Size = new System.Drawing.Size((int)(37), (int)(20));
+            this.mnuFileMenu.Size = new System.Drawing.Size(37, 20);
             this.mnuFileMenu.Text = "&File";
             // 
             // mnuSeparator1
             // 
             this.mnuSeparator1.Name = "mnuSeparator1";
-            this.mnuSeparator1.Size = new System.Drawing.Size((int)(169), (int)(6));
+            this.mnuSeparator1.Size = new System.Drawing.Size(169, 6);
             // 
             // mnuDisplayList
             // 
             this.mnuDisplayList.Name = "mnuDisplayList";
-            this.mnuDisplayList.Size = new System.Drawing.Size((int)(172), (int)(22));
+            this.mnuDisplayList.Size = new System.Drawing.Size(172, 22);
             this.mnuDisplayList.Text = "&Display Lists Editor";
             // 
             // mnuLaunchList
             // 
             this.mnuLaunchList.Name = "mnuLaunchList";
-            this.mnuLaunchList.Size = new System.Drawing.Size((int)(172), (int)(22));
+            this.mnuLaunchList.Size = new System.Drawing.Size(172, 22);
             this.mnuLaunchList.Text = "&Launch Lists";
             // 
             // mnuSeparator2
             // 
             this.mnuSeparator2.Name = "mnuSeparator2";
-            this.mnuSeparator2.Size = new System.Drawing.Size((int)(169), (int)(6));
+            this.mnuSeparator2.Size = new System.Drawing.Size(169, 6);
             // 
             // mnuExit
             // 
             this.mnuExit.Name = "mnuExit";
-            this.mnuExit.Size = new System.Drawing.Size((int)(172), (int)(22));
+            this.mnuExit.Size = new System.Drawing.Size(172, 22);
             this.mnuExit.Text = "E&xit";
             // 
             // mnuHelpMenu
             // 
             this.mnuHelpMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuHelp, this.mnuAbout });
             this.mnuHelpMenu.Name = "mnuHelpMenu";
-            this.mnuHelpMenu.Size = new System.Drawing.Size((int)(44), (int)(20));
+            this.mnuHelpMenu.Size = new System.Drawing.Size(44, 20);
             this.mnuHelpMenu.Text = "&Help";
             // 
             // mnuHelp
@@ -690,22 +690,22 @@ namespace MultiBrowser
             this.mnuHelp.Image = My.Resources.Resources.Help;
             this.mnuHelp.ImageTransparentColor = System.Drawing.Color.Fuchsia;
             this.mnuHelp.Name = "mnuHelp";
-            this.mnuHelp.Size = new System.Drawing.Size((int)(152), (int)(22));
+            this.mnuHelp.Size = new System.Drawing.Size(152, 22);
             this.mnuHelp.Text = "Help File";
             // 
             // mnuAbout
             // 
             this.mnuAbout.Name = "mnuAbout";
-            this.mnuAbout.Size = new System.Drawing.Size((int)(152), (int)(22));
+            this.mnuAbout.Size = new System.Drawing.Size(152, 22);
             this.mnuAbout.Text = "&About";
             // 
             // Button1
             // 
             this.Button1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.Button1.Location = new System.Drawing.Point((int)(460), (int)(84));
+            this.Button1.Location = new System.Drawing.Point(460, 84);
             this.Button1.Name = "Button1";
-            this.Button1.Size = new System.Drawing.Size((int)(113), (int)(23));
-            this.Button1.TabIndex = (int)(14);
+            this.Button1.Size = new System.Drawing.Size(113, 23);
+            this.Button1.TabIndex = 14;
             this.Button1.Text = "E&xit";
             this.Button1.UseVisualStyleBackColor = true;
 
@@ -713,30 +713,30 @@ namespace MultiBrowser
             // Button2
             // 
             this.Button2.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)(0));
-            this.Button2.Location = new System.Drawing.Point((int)(460), (int)(55));
+            this.Button2.Location = new System.Drawing.Point(460, 55);
             this.Button2.Name = "Button2";
-            this.Button2.Size = new System.Drawing.Size((int)(113), (int)(23));
-            this.Button2.TabIndex = (int)(15);
+            this.Button2.Size = new System.Drawing.Size(113, 23);
+            this.Button2.TabIndex = 15;
             this.Button2.Text = "Open Browsers";
             this.Button2.UseVisualStyleBackColor = true;
 
             // 
             // Button3
             // 
-            this.Button3.Location = new System.Drawing.Point((int)(420), (int)(30));
+            this.Button3.Location = new System.Drawing.Point(420, 30);
             this.Button3.Name = "Button3";
-            this.Button3.Size = new System.Drawing.Size((int)(25), (int)(23));
-            this.Button3.TabIndex = (int)(16);
+            this.Button3.Size = new System.Drawing.Size(25, 23);
+            this.Button3.TabIndex = 16;
             this.Button3.Text = "+";
             this.Button3.UseVisualStyleBackColor = true;
 
             // 
             // Button4
             // 
-            this.Button4.Location = new System.Drawing.Point((int)(420), (int)(228));
+            this.Button4.Location = new System.Drawing.Point(420, 228);
             this.Button4.Name = "Button4";
-            this.Button4.Size = new System.Drawing.Size((int)(25), (int)(23));
-            this.Button4.TabIndex = (int)(17);
+            this.Button4.Size = new System.Drawing.Size(25, 23);
+            this.Button4.TabIndex = 17;
             this.Button4.Text = "+";
             this.Button4.UseVisualStyleBackColor = true;
             this.Button4.Visible = false;
@@ -749,7 +749,7 @@ namespace MultiBrowser
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.CancelButton = this.Button1;
-            this.ClientSize = new System.Drawing.Size((int)(581), (int)(314));
+            this.ClientSize = new System.Drawing.Size(581, 314);
             this.Controls.Add(this.Button4);
             this.Controls.Add(this.Button3);
             this.Controls.Add(this.Button2);
@@ -765,7 +765,7 @@ namespace MultiBrowser
             this.Cursor = System.Windows.Forms.Cursors.Default;
             this.Font = new System.Drawing.Font("Arial", 8.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)(0));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
-            this.Location = new System.Drawing.Point((int)(3), (int)(42));
+            this.Location = new System.Drawing.Point(3, 42);
             this.MaximizeBox = false;
             this.Name = "frmMultiBrowser";
             this.RightToLeft = System.Windows.Forms.RightToLeft.No;
