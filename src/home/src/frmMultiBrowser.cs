@@ -816,7 +816,6 @@ namespace MultiBrowser
 
         private void List1_DoubleClick(System.Object eventSender, System.EventArgs eventArgs)
         {
-            object LIST;
             short N;
             if (List1.SelectedIndex < 0)
             {
@@ -827,11 +826,10 @@ namespace MultiBrowser
             List1.Items.RemoveAt(List1.SelectedIndex);
             FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\sites", OpenMode.Output);
             var loopTo = (short)(List1.Items.Count - 1);
-            for (N = (short)0; N <= loopTo; N++)
+            for (N = 0; N <= loopTo; N++)
             {
                 List1.SelectedIndex = N;
-                LIST = List1.Text;
-                FileSystem.PrintLine(1, LIST);
+                FileSystem.PrintLine(1, List1.Text);
             }
 
             FileSystem.FileClose(1);
@@ -856,7 +854,6 @@ namespace MultiBrowser
 
         private void List2_DoubleClick(System.Object eventSender, System.EventArgs eventArgs)
         {
-            object LIST;
             short N;
             if (List2.SelectedIndex < 0)
             {
@@ -867,11 +864,10 @@ namespace MultiBrowser
             List2.Items.RemoveAt(List2.SelectedIndex);
             FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\lists", OpenMode.Output);
             var loopTo = (short)(List2.Items.Count - 1);
-            for (N = (short)0; N <= loopTo; N++)
+            for (N = 0; N <= loopTo; N++)
             {
                 List2.SelectedIndex = N;
-                LIST = List2.Text;
-                FileSystem.PrintLine(1, LIST);
+                FileSystem.PrintLine(1, List2.Text);
             }
 
             FileSystem.FileClose(1);
@@ -1031,13 +1027,11 @@ namespace MultiBrowser
                 Text1.Text = "";
                 FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\sites", OpenMode.Output);
                 short N;
-                object LIST;
                 var loopTo = (short)(List1.Items.Count - 1);
                 for (N = 0; N <= loopTo; N++)
                 {
                     List1.SelectedIndex = N;
-                    LIST = List1.Text;
-                    FileSystem.PrintLine(1, LIST);
+                    FileSystem.PrintLine(1, List1.Text);
                 }
 
                 FileSystem.FileClose(1);
@@ -1058,13 +1052,11 @@ namespace MultiBrowser
                 Text4.Text = "";
                 FileSystem.FileOpen(1, My.MyProject.Application.Info.DirectoryPath + "\\lists", OpenMode.Output);
                 short N;
-                object LIST;
                 var loopTo = (short)(List2.Items.Count - 1);
                 for (N = 0; N <= loopTo; N++)
                 {
                     List2.SelectedIndex = N;
-                    LIST = List2.Text;
-                    FileSystem.PrintLine(1, LIST);
+                    FileSystem.PrintLine(1, List2.Text);
                 }
 
                 FileSystem.FileClose(1);
