@@ -24,11 +24,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         {
             return Value.ToString();
         }
-
-        public static bool ToBoolean(object Value)
-        {
-            return Value != null && Convert.ToBoolean(Value);
-        }
     }
 
     public static class Operators
@@ -41,16 +36,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             }
 
             return Math.Sign(string.CompareOrdinal(Left ?? "", Right ?? ""));
-        }
-
-        public static bool ConditionalCompareObjectEqual(object Left, object Right, bool TextCompare)
-        {
-            if (Left is string || Right is string)
-            {
-                return CompareString(Convert.ToString(Left), Convert.ToString(Right), TextCompare) == 0;
-            }
-
-            return Convert.ToDecimal(Left) == Convert.ToDecimal(Right);
         }
     }
 }

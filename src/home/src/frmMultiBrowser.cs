@@ -975,8 +975,7 @@ namespace MultiBrowser
 
             short N;
             string site;
-            object I = Interaction.MsgBox("Open all browsers now?", MsgBoxStyle.YesNo, "Open Browsers?");
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(I, MsgBoxResult.No, false)))
+            if (Interaction.MsgBox("Open all browsers now?", MsgBoxStyle.YesNo, "Open Browsers?") == MsgBoxResult.No)
             {
                 return;
             }
