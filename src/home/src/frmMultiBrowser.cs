@@ -918,7 +918,7 @@ namespace MultiBrowser
 
         public void mnuLaunchList_Click(object eventSender, System.EventArgs eventArgs)
         {
-            if (Strings.StrComp(Text2.Text, "", 0) == 0)
+            if (Strings.StrComp(Text2.Text, "", CompareMethod.Binary) == 0)
             {
                 Interaction.MsgBox("Please enter a delay time in seconds", MsgBoxStyle.Exclamation, "No Delay Listed");
                 return;
@@ -967,7 +967,7 @@ namespace MultiBrowser
 
         private void Button2_Click(System.Object sender, System.EventArgs e)
         {
-            if (Strings.StrComp(Text2.Text, "", 0) == 0)
+            if (Strings.StrComp(Text2.Text, "", CompareMethod.Binary) == 0)
             {
                 Interaction.MsgBox("Please enter a delay time in seconds", MsgBoxStyle.Exclamation, "No Delay Listed");
                 return;
